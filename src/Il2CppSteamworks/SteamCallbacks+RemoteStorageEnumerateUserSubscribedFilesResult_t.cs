@@ -1,0 +1,27 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Il2CppSteamworks
+{
+    public abstract partial class SteamCallbacks
+    {
+        public abstract partial class RemoteStorageEnumerateUserSubscribedFilesResult_t : global::Il2CppSystem.Object
+        {
+            static RemoteStorageEnumerateUserSubscribedFilesResult_t()
+            {
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppSteamworks.SteamCallbacks.RemoteStorageEnumerateUserSubscribedFilesResult_t>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppSteamworks.SteamCallbacks>.NativeClassPtr, "RemoteStorageEnumerateUserSubscribedFilesResult_t");
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppSteamworks.SteamCallbacks.RemoteStorageEnumerateUserSubscribedFilesResult_t>.NativeClassPtr);
+                    RemoteStorageEnumerateUserSubscribedFilesResult_t.NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_IntPtr_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamCallbacks.RemoteStorageEnumerateUserSubscribedFilesResult_t>.NativeClassPtr, 100666324);
+                    RemoteStorageEnumerateUserSubscribedFilesResult_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_IntPtr_Boolean_UInt64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamCallbacks.RemoteStorageEnumerateUserSubscribedFilesResult_t>.NativeClassPtr, 100666325);
+                    RemoteStorageEnumerateUserSubscribedFilesResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_IntPtr_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamCallbacks.RemoteStorageEnumerateUserSubscribedFilesResult_t>.NativeClassPtr, 100666326);
+            }
+
+            public RemoteStorageEnumerateUserSubscribedFilesResult_t(global::System.IntPtr pointer) : base(pointer)
+            {
+            }
+        }
+    }
+}

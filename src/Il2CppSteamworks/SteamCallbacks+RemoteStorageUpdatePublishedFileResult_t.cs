@@ -1,0 +1,33 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Il2CppSteamworks
+{
+    public abstract partial class SteamCallbacks
+    {
+        public abstract class RemoteStorageUpdatePublishedFileResult_t : global::Il2CppSystem.Object
+        {
+            private static readonly global::System.IntPtr NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_IntPtr_0;
+
+            private static readonly global::System.IntPtr NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_IntPtr_Boolean_UInt64_0;
+
+            private static readonly global::System.IntPtr NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_IntPtr_0;
+
+            static RemoteStorageUpdatePublishedFileResult_t()
+            {
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppSteamworks.SteamCallbacks.RemoteStorageUpdatePublishedFileResult_t>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppSteamworks.SteamCallbacks>.NativeClassPtr, "RemoteStorageUpdatePublishedFileResult_t");
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppSteamworks.SteamCallbacks.RemoteStorageUpdatePublishedFileResult_t>.NativeClassPtr);
+                    RemoteStorageUpdatePublishedFileResult_t.NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_IntPtr_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamCallbacks.RemoteStorageUpdatePublishedFileResult_t>.NativeClassPtr, 100666330);
+                    RemoteStorageUpdatePublishedFileResult_t.NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_IntPtr_Boolean_UInt64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamCallbacks.RemoteStorageUpdatePublishedFileResult_t>.NativeClassPtr, 100666331);
+                    RemoteStorageUpdatePublishedFileResult_t.NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_IntPtr_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamCallbacks.RemoteStorageUpdatePublishedFileResult_t>.NativeClassPtr, 100666332);
+            }
+
+            public RemoteStorageUpdatePublishedFileResult_t(global::System.IntPtr pointer) : base(pointer)
+            {
+            }
+        }
+    }
+}

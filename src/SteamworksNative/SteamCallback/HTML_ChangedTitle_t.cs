@@ -1,0 +1,24 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Fields;
+
+namespace Il2CppSteamworks
+{
+    public abstract partial class SteamCallbacks : Il2CppSystem.Object
+    {
+        // Nested type: HTML_ChangedTitle_t
+        public abstract partial class HTML_ChangedTitle_t : Il2CppSystem.Object
+        {
+            static HTML_ChangedTitle_t()
+            {
+                nint classPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SteamCallbacks>.NativeClassPtr, "HTML_ChangedTitle_t");
+                Il2CppClassPointerStore<HTML_ChangedTitle_t>.NativeClassPtr = classPtr;
+                IL2CPP.il2cpp_runtime_class_init(classPtr);
+                NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666141);
+                NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666142);
+                NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666143);
+            }
+
+            public HTML_ChangedTitle_t(nint pointer) : base(pointer) { }
+        }
+    }
+}
