@@ -302,5 +302,19 @@ public abstract partial class SteamCallbacks : Il2CppSystem.Object
         private static readonly nint NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_IntPtr_Boolean_UInt64_0;
 
         private static readonly nint NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_IntPtr_0;
+
+        static AssociateWithClanResult_t()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<AssociateWithClanResult_t>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamCallbacks>.NativeClassPtr, "AssociateWithClanResult_t");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<AssociateWithClanResult_t>.NativeClassPtr);
+            NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<AssociateWithClanResult_t>.NativeClassPtr, 100666105);
+            NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_IntPtr_Boolean_UInt64_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<AssociateWithClanResult_t>.NativeClassPtr, 100666106);
+            NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<AssociateWithClanResult_t>.NativeClassPtr, 100666107);
+        }
+
+        public AssociateWithClanResult_t(nint pointer)
+            : base(pointer)
+        {
+        }
     }
 }

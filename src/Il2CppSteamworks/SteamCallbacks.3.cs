@@ -1,14 +1,9 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.NestedType;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
 using Il2CppSystem;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
-using UnityEngine;
 
 #pragma warning disable CS0109
 

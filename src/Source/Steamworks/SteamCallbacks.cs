@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using UnityEngine;
 
 namespace Il2CppSteamworks;
 

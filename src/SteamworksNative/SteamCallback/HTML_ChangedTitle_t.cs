@@ -1,5 +1,4 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 
 namespace Il2CppSteamworks
 {
@@ -8,6 +7,10 @@ namespace Il2CppSteamworks
         // Nested type: HTML_ChangedTitle_t
         public abstract partial class HTML_ChangedTitle_t : Il2CppSystem.Object
         {
+            private static readonly nint NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_IntPtr_0;
+            private static readonly nint NativeMethodInfoPtr_OnRunCallResult_Public_Static_Void_IntPtr_IntPtr_Boolean_UInt64_0;
+            private static readonly nint NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_IntPtr_0;
+
             static HTML_ChangedTitle_t()
             {
                 nint classPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SteamCallbacks>.NativeClassPtr, "HTML_ChangedTitle_t");
