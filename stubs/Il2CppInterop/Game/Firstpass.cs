@@ -218,10 +218,10 @@ public static unsafe class Firstpass
         GameClass multicast = GameAssembly.FindClass("mscorlib.dll", "System", "MulticastDelegate");
         GameClass dispatch = hub.DefineNested("DispatchDelegate", multicast);
         dispatch.DefineMethod(100666514, "Invoke", InvokeDelegate);
-        dispatch.DefineMethod(100666516, "EndInvoke", (m, o, a) => Record(m, o, (nint)a[0]));
+        dispatch.DefineMethod(100666516, "EndInvoke", (m, o, a) => Record(m, o, $"0x{(nint)a[0]:x}"));
         GameClass apiDispatch = hub.DefineNested("APIDispatchDelegate", multicast);
         apiDispatch.DefineMethod(100666518, "Invoke", InvokeDelegate);
-        apiDispatch.DefineMethod(100666520, "EndInvoke", (m, o, a) => Record(m, o, (nint)a[0]));
+        apiDispatch.DefineMethod(100666520, "EndInvoke", (m, o, a) => Record(m, o, $"0x{(nint)a[0]:x}"));
 
         hub.DefineField("m_CallbackBaseVTable", true, true);
         hub.DefineField("m_pVTable", true);
