@@ -1,5 +1,6 @@
 // Loads the stand-in game, then uses the proxies as a mod would and prints each result.
 using System;
+using Il2Cpp;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSteamworks;
@@ -66,6 +67,27 @@ Console.WriteLine("VTables:");
 Console.WriteLine($"  vtables before set: {SteamCallbacks.VTables.vtables?.Pointer.ToString() ?? "null"}");
 SteamCallbacks.VTables.vtables = new(dictionary);
 Console.WriteLine($"  vtables after set: 0x{SteamCallbacks.VTables.vtables.Pointer:x}");
+
+Console.WriteLine("Device plugins:");
+DevicePermissionPlugin permissions = new();
+PrintCall();
+Console.WriteLine($"  isFinishRequest: {DevicePermissionPlugin.isFinishRequest}");
+DevicePermissionPlugin._ShowSystemRequestDialog_d__8 dialog = new(Firstpass.ShowSystemRequestDialog(0));
+Console.WriteLine($"  request dialog: Current {Describe(dialog.System_Collections_IEnumerator_Current)}, __1__state {dialog.__1__state}");
+while (dialog.MoveNext())
+    Console.WriteLine($"  MoveNext: Current {Describe(dialog.System_Collections_IEnumerator_Current)}, __1__state {dialog.__1__state}");
+Console.WriteLine($"  MoveNext: false, __1__state {dialog.__1__state}; isFinishRequest: {DevicePermissionPlugin.isFinishRequest}");
+DevicePermissionPlugin.ResetFinishFlag();
+Console.WriteLine($"  after ResetFinishFlag: isFinishRequest {DevicePermissionPlugin.isFinishRequest}, backing field {DevicePermissionPlugin._isFinishRequest_k__BackingField}");
+DevicePermissionPlugin.PreferenceAndroidKey = "camera_permission_asked";
+Console.WriteLine($"  PreferenceAndroidKey: {DevicePermissionPlugin.PreferenceAndroidKey}");
+DeviceSettingsPlugin settings = new();
+PrintCall();
+DeviceSettingsPlugin.OpenSettings();
+PrintCall();
+
+static unsafe string Describe(Il2CppSystem.Object current) =>
+    current == null ? "null" : $"{GameAssembly.ClassOf(current.Pointer).FullName} {*(int*)IL2CPP.il2cpp_object_unbox(current.Pointer)}";
 
 static unsafe void Dispatch(ulong value)
 {
