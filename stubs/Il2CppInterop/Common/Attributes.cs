@@ -17,28 +17,21 @@ public sealed class CachedScanResultsAttribute : Attribute
 [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
 public sealed class CallerCountAttribute : Attribute
 {
-    public CallerCountAttribute(int count) => Count = count;
-
-    public int Count { get; }
+    public CallerCountAttribute(int count)
+    {
+    }
 }
 
 public sealed class OriginalNameAttribute : Attribute
 {
     public OriginalNameAttribute(string assemblyName, string @namespace, string name)
     {
-        AssemblyName = assemblyName;
-        Namespace = @namespace;
-        Name = name;
     }
-
-    public string AssemblyName { get; }
-    public string Namespace { get; }
-    public string Name { get; }
 }
 
 public sealed class ObfuscatedNameAttribute : Attribute
 {
-    public ObfuscatedNameAttribute(string obfuscatedName) => ObfuscatedName = obfuscatedName;
-
-    public string ObfuscatedName { get; }
+    public ObfuscatedNameAttribute(string obfuscatedName)
+    {
+    }
 }

@@ -192,7 +192,7 @@ public sealed unsafe class GameClass
 
     public GameField DefineField(string name, bool isStatic, bool isReference = false, int size = 8)
     {
-        GameField field = new(this, name, isStatic, isReference, size, isStatic ? 0 : InstanceSize);
+        GameField field = new(isStatic, isReference, size, isStatic ? 0 : InstanceSize);
         if (!isStatic)
             InstanceSize += 8;
         fields.Add(name, field);
@@ -228,7 +228,7 @@ public sealed unsafe class GameClass
         field = GenericDefinition?.FindField(name);
         if (field == null)
             return Parent?.FindField(name);
-        field = new GameField(this, name, field.IsStatic, field.IsReference, field.Size, field.Offset);
+        field = new GameField(field.IsStatic, field.IsReference, field.Size, field.Offset);
         fields.Add(name, field);
         return field;
     }
@@ -300,10 +300,8 @@ public sealed unsafe class GameField
 {
     private readonly byte* storage;
 
-    internal GameField(GameClass klass, string name, bool isStatic, bool isReference, int size, int offset)
+    internal GameField(bool isStatic, bool isReference, int size, int offset)
     {
-        Class = klass;
-        Name = name;
         IsStatic = isStatic;
         IsReference = isReference;
         Size = isReference ? sizeof(nint) : size;
@@ -312,10 +310,6 @@ public sealed unsafe class GameField
         if (isStatic)
             storage = (byte*)NativeMemory.AllocZeroed(8);
     }
-
-    public GameClass Class { get; }
-
-    public string Name { get; }
 
     public bool IsStatic { get; }
 

@@ -12,7 +12,7 @@ public static class Il2CppClassPointerStore<T>
     static Il2CppClassPointerStore()
     {
         System.Type type = typeof(T);
-        if (type.IsPrimitive || type == typeof(string))
+        if (type.IsPrimitive)
             NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", type.Namespace, type.Name);
         else
             RuntimeHelpers.RunClassConstructor(type.TypeHandle);

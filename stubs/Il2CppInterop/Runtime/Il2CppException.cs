@@ -9,10 +9,7 @@ public class Il2CppException : Exception
     public Il2CppException(nint exception)
         : base(ReadMessage(exception))
     {
-        Pointer = exception;
     }
-
-    public nint Pointer { get; }
 
     public static void RaiseExceptionIfNecessary(nint returnedException)
     {
