@@ -3,7 +3,6 @@
 // Steamworks.CCallbackBase, DevicePermissionPlugin with its iterator, DeviceSettingsPlugin), at the metadata tokens
 // the proxies ask for. Bodies are plain: they store, return or record (GameAssembly.Calls) what they are given.
 using System;
-using System.Linq;
 
 namespace Il2CppInterop.Runtime.Runtime;
 
@@ -261,11 +260,6 @@ public static unsafe class Firstpass
         GameField finished = plugin.DefineField("<isFinishRequest>k__BackingField", true, size: 1);
         plugin.DefineField("PreferenceAndroidKey", true, true);
         plugin.DefineMethod(100663297, "get_isFinishRequest", (m, o, a) => GameAssembly.Box(Mscorlib.Boolean, finished.Get<bool>(0)));
-        plugin.DefineMethod(100663298, "set_isFinishRequest", (m, o, a) =>
-        {
-            finished.Set(0, *(bool*)a[0]);
-            return 0;
-        });
         plugin.DefineMethod(100663302, "ResetFinishFlag", (m, o, a) =>
         {
             finished.Set(0, false);
