@@ -1,6 +1,5 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
@@ -42,13 +41,13 @@ public abstract partial class SteamCallbacks : Object
 
             public static DispatchDelegate operator +(DispatchDelegate c, DispatchDelegate d)
             {
-                return ((Il2CppObjectBase)Delegate.Combine(c, d)).Cast<DispatchDelegate>();
+                return Delegate.Combine(c, d).Cast<DispatchDelegate>();
             }
 
             public static DispatchDelegate operator -(DispatchDelegate c, DispatchDelegate d)
             {
                 Delegate obj = Delegate.Remove(c, d);
-                return (obj != null) ? ((Il2CppObjectBase)obj).Cast<DispatchDelegate>() : null;
+                return (obj != null) ? obj.Cast<DispatchDelegate>() : null;
             }
 
             static DispatchDelegate()
@@ -130,8 +129,8 @@ public abstract partial class SteamCallbacks : Object
         public unsafe static void add_m_Func(DispatchDelegate value)
         {
         	nint exc = default;
-        	nint* param = stackalloc nint[1]{IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)value))};
-        	nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_m_Func_Private_Static_add_Void_DispatchDelegate_T_0, (nint)0, (void**)param, ref exc);
+        	nint* param = stackalloc nint[1]{IL2CPP.Il2CppObjectBaseToPtr(value)};
+        	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_m_Func_Private_Static_add_Void_DispatchDelegate_T_0, 0, (void**)param, ref exc);
         	Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -141,8 +140,8 @@ public abstract partial class SteamCallbacks : Object
         public unsafe static void remove_m_Func(DispatchDelegate value)
         {
         	nint exc = default;
-        	nint* param = stackalloc nint[1]{IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)value))};
-        	nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_m_Func_Private_Static_rem_Void_DispatchDelegate_T_0, (nint)0, (void**)param, ref exc);
+        	nint* param = stackalloc nint[1]{IL2CPP.Il2CppObjectBaseToPtr(value)};
+        	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_m_Func_Private_Static_rem_Void_DispatchDelegate_T_0, 0, (void**)param, ref exc);
         	Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -154,9 +153,9 @@ public abstract partial class SteamCallbacks : Object
             {
             	nint exc = default;
             	nint* param = null;
-            	nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CallbackCount_Private_Static_get_Int32_0, (nint)0, (void**)param, ref exc);
+            	nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CallbackCount_Private_Static_get_Int32_0, 0, (void**)param, ref exc);
             	Il2CppException.RaiseExceptionIfNecessary(exc);
-            	return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            	return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -165,8 +164,8 @@ public abstract partial class SteamCallbacks : Object
         public unsafe static void RegisterCallback(DispatchDelegate func)
         {
         	nint exc = default;
-        	nint* param = stackalloc nint[1]{IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)func))};
-        	nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterCallback_Public_Static_Void_DispatchDelegate_T_0, (nint)0, (void**)param, ref exc);
+        	nint* param = stackalloc nint[1]{IL2CPP.Il2CppObjectBaseToPtr(func)};
+        	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterCallback_Public_Static_Void_DispatchDelegate_T_0, 0, (void**)param, ref exc);
         	Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -175,8 +174,8 @@ public abstract partial class SteamCallbacks : Object
         public unsafe static void UnregisterCallback(DispatchDelegate func)
         {
         	nint exc = default;
-        	nint* param = stackalloc nint[1]{IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)func))};
-        	nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterCallback_Public_Static_Void_DispatchDelegate_T_0, (nint)0, (void**)param, ref exc);
+        	nint* param = stackalloc nint[1]{IL2CPP.Il2CppObjectBaseToPtr(func)};
+        	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterCallback_Public_Static_Void_DispatchDelegate_T_0, 0, (void**)param, ref exc);
         	Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -186,7 +185,7 @@ public abstract partial class SteamCallbacks : Object
         {
         	nint exc = default;
         	nint* param = null;
-        	nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildCCallbackBase_Private_Static_Void_0, (nint)0, (void**)param, ref exc);
+        	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildCCallbackBase_Private_Static_Void_0, 0, (void**)param, ref exc);
         	Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -200,7 +199,7 @@ public abstract partial class SteamCallbacks : Object
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_m_CallbackBaseVTable, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_m_CallbackBaseVTable, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -224,7 +223,7 @@ public abstract partial class SteamCallbacks : Object
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_m_CCallbackBase, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_m_CCallbackBase, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -248,7 +247,7 @@ public abstract partial class SteamCallbacks : Object
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_m_Func, (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)value)));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_m_Func, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -262,7 +261,7 @@ public abstract partial class SteamCallbacks : Object
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_callResultFuncs, (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)value)));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_callResultFuncs, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -282,9 +281,9 @@ public abstract partial class SteamCallbacks : Object
         {
         	nint exc = default;
         	nint* param = null;
-        	nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, (nint)0, (void**)param, ref exc);
+        	nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGetCallbackSizeBytes_Public_Static_Int32_0, 0, (void**)param, ref exc);
         	Il2CppException.RaiseExceptionIfNecessary(exc);
-        	return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+        	return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         static CallbackHub()
