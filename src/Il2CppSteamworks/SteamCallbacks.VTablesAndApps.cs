@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSteamworks;
@@ -48,8 +47,7 @@ public abstract partial class SteamCallbacks : Il2CppSystem.Object
                 APIDispatchDelegate d
             )
             {
-                Il2CppSystem.Delegate obj = Il2CppSystem.Delegate.Combine(c, d);
-                return ((Il2CppObjectBase)obj).Cast<APIDispatchDelegate>();
+                return Il2CppSystem.Delegate.Combine(c, d).Cast<APIDispatchDelegate>();
             }
 
             public static APIDispatchDelegate operator -(
@@ -88,23 +86,9 @@ public abstract partial class SteamCallbacks : Il2CppSystem.Object
         {
             get
             {
-                nint num = default;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_vtables, &num);
-                nint num2 = num;
-                Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, CCallbackBaseVTable> result;
-                if (num2 == 0)
-                {
-                    result = null;
-                }
-                else
-                {
-                    Il2CppSystem.Collections.Generic.Dictionary<
-                        Il2CppSystem.Type,
-                        CCallbackBaseVTable
-                    > dictionary = new(num2);
-                    result = dictionary;
-                }
-                return result;
+                nint value = default;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_vtables, &value);
+                return value == 0 ? null : new(value);
             }
             set => IL2CPP.il2cpp_field_static_set_value(
                 NativeFieldInfoPtr_vtables,
