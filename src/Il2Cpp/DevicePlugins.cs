@@ -22,12 +22,11 @@ public unsafe class DevicePermissionPlugin : Il2CppSystem.Object
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 10337, XrefRangeEnd = 10341, MetadataInitTokenRva = 23003684, MetadataInitFlagRva = 30126499)]
         get
         {
-            var il2cpp_ee = default(System.IntPtr);
+            var il2cpp_exc = default(System.IntPtr);
             System.IntPtr* il2cpp_params = null;
-            var il2cpp_mptr = NativeMethodInfoPtr_get_isFinishRequest_Public_Static_get_Boolean_0;
-            var il2cpp_result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2cpp_mptr, System.IntPtr.Zero, (void**)il2cpp_params, ref il2cpp_ee);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_ee);
-            return *(bool*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(il2cpp_result);
+            var il2cpp_result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isFinishRequest_Public_Static_get_Boolean_0, System.IntPtr.Zero, (void**)il2cpp_params, ref il2cpp_exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_exc);
+            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(il2cpp_result);
         }
     }
 
@@ -35,22 +34,20 @@ public unsafe class DevicePermissionPlugin : Il2CppSystem.Object
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 10376, XrefRangeEnd = 10384, MetadataInitTokenRva = 23003612, MetadataInitFlagRva = 30126504)]
     public static void ResetFinishFlag()
     {
-        var il2cpp_ee = default(System.IntPtr);
+        var il2cpp_exc = default(System.IntPtr);
         System.IntPtr* il2cpp_params = null;
-        var il2cpp_mptr = NativeMethodInfoPtr_ResetFinishFlag_Public_Static_Void_0;
-        var il2cpp_result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2cpp_mptr, System.IntPtr.Zero, (void**)il2cpp_params, ref il2cpp_ee);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_ee);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetFinishFlag_Public_Static_Void_0, System.IntPtr.Zero, (void**)il2cpp_params, ref il2cpp_exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_exc);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(1335)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 10385, RefRangeEnd = 11720, XrefRangeStart = 10384, XrefRangeEnd = 10385, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public DevicePermissionPlugin() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DevicePermissionPlugin>.NativeClassPtr))
     {
-        var il2cpp_ee = default(System.IntPtr);
+        var il2cpp_exc = default(System.IntPtr);
         System.IntPtr* il2cpp_params = null;
-        var il2cpp_mptr = NativeMethodInfoPtr__ctor_Public_Void_0;
-        var il2cpp_result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2cpp_mptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_params, ref il2cpp_ee);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_ee);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_params, ref il2cpp_exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_exc);
     }
 
     static DevicePermissionPlugin()
@@ -106,11 +103,10 @@ public unsafe class DevicePermissionPlugin : Il2CppSystem.Object
         public void System_IDisposable_Dispose()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var il2cpp_ee = default(System.IntPtr);
+            var il2cpp_exc = default(System.IntPtr);
             System.IntPtr* il2cpp_params = null;
-            var il2cpp_mptr = NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-            var il2cpp_result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2cpp_mptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_params, ref il2cpp_ee);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_ee);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_params, ref il2cpp_exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_exc);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -118,12 +114,11 @@ public unsafe class DevicePermissionPlugin : Il2CppSystem.Object
         public bool MoveNext()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var il2cpp_ee = default(System.IntPtr);
+            var il2cpp_exc = default(System.IntPtr);
             System.IntPtr* il2cpp_params = null;
-            var il2cpp_mptr = NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-            var il2cpp_result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2cpp_mptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_params, ref il2cpp_ee);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_ee);
-            return *(bool*)(System.IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(il2cpp_result);
+            var il2cpp_result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_params, ref il2cpp_exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_exc);
+            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(il2cpp_result);
         }
 
         public Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -133,11 +128,10 @@ public unsafe class DevicePermissionPlugin : Il2CppSystem.Object
             get
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var il2cpp_ee = default(System.IntPtr);
+                var il2cpp_exc = default(System.IntPtr);
                 System.IntPtr* il2cpp_params = null;
-                var il2cpp_mptr = NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
-                var il2cpp_result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2cpp_mptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_params, ref il2cpp_ee);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_ee);
+                var il2cpp_result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_params, ref il2cpp_exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_exc);
                 return il2cpp_result == System.IntPtr.Zero ? null : new Il2CppSystem.Object(il2cpp_result);
             }
         }
@@ -147,11 +141,10 @@ public unsafe class DevicePermissionPlugin : Il2CppSystem.Object
         public void System_Collections_IEnumerator_Reset()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var il2cpp_ee = default(System.IntPtr);
+            var il2cpp_exc = default(System.IntPtr);
             System.IntPtr* il2cpp_params = null;
-            var il2cpp_mptr = NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-            var il2cpp_result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2cpp_mptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_params, ref il2cpp_ee);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_ee);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_params, ref il2cpp_exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_exc);
         }
 
         public Il2CppSystem.Object System_Collections_IEnumerator_Current
@@ -161,11 +154,10 @@ public unsafe class DevicePermissionPlugin : Il2CppSystem.Object
             get
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var il2cpp_ee = default(System.IntPtr);
+                var il2cpp_exc = default(System.IntPtr);
                 System.IntPtr* il2cpp_params = null;
-                var il2cpp_mptr = NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-                var il2cpp_result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2cpp_mptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_params, ref il2cpp_ee);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_ee);
+                var il2cpp_result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_params, ref il2cpp_exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_exc);
                 return il2cpp_result == System.IntPtr.Zero ? null : new Il2CppSystem.Object(il2cpp_result);
             }
         }
@@ -237,22 +229,20 @@ public unsafe class DeviceSettingsPlugin : Il2CppSystem.Object
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 91, RefRangeEnd = 10313, XrefRangeStart = 91, XrefRangeEnd = 10313, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static void OpenSettings()
     {
-        var il2cpp_ee = default(System.IntPtr);
+        var il2cpp_exc = default(System.IntPtr);
         System.IntPtr* il2cpp_params = null;
-        var il2cpp_mptr = NativeMethodInfoPtr_OpenSettings_Public_Static_Void_0;
-        var il2cpp_result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2cpp_mptr, System.IntPtr.Zero, (void**)il2cpp_params, ref il2cpp_ee);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_ee);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenSettings_Public_Static_Void_0, System.IntPtr.Zero, (void**)il2cpp_params, ref il2cpp_exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_exc);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(1335)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 10385, RefRangeEnd = 11720, XrefRangeStart = 10385, XrefRangeEnd = 11720, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public DeviceSettingsPlugin() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DeviceSettingsPlugin>.NativeClassPtr))
     {
-        var il2cpp_ee = default(System.IntPtr);
+        var il2cpp_exc = default(System.IntPtr);
         System.IntPtr* il2cpp_params = null;
-        var il2cpp_mptr = NativeMethodInfoPtr__ctor_Public_Void_0;
-        var il2cpp_result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2cpp_mptr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_params, ref il2cpp_ee);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_ee);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_params, ref il2cpp_exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_exc);
     }
 
     static DeviceSettingsPlugin()
