@@ -4,7 +4,6 @@ namespace Il2CppSteamworks
 {
     public abstract partial class SteamCallbacks : Il2CppSystem.Object
     {
-        // Nested type: HTML_FileOpenDialog_t
         public abstract class HTML_FileOpenDialog_t : Il2CppSystem.Object
         {
             private static readonly nint NativeMethodInfoPtr_OnRunCallback_Public_Static_Void_IntPtr_IntPtr_0;

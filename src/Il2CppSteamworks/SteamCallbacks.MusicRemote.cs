@@ -5,10 +5,8 @@ using Il2CppInterop.Common;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-#nullable enable
 namespace Il2CppSteamworks
 {
-    // Namespace: Il2CppSteamworks
     public abstract partial class SteamCallbacks : global::Il2CppSystem.Object
     {
         public abstract partial class MusicPlayerRemoteToFront_t : global::Il2CppSystem.Object

@@ -5,8 +5,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 
-#pragma warning disable CS0109
-
 namespace Il2CppSteamworks;
 
 public abstract partial class SteamCallbacks : Il2CppSystem.Object
